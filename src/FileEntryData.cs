@@ -12,7 +12,7 @@ namespace App.FileSystem
     {
         internal const int BufferSize = 0x1800;
         [MarshalAs(UnmanagedType.U4)]
-        internal AttributeSet Attributes;
+        internal ItemFlags Attributes;
         /// <summary>
         /// The full size is (SizeHigh &lt;&lt; 32) | SizeLow, e.g. SizeHigh 1 and SizeLow 0 give
         /// 4294967296.
