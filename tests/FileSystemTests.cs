@@ -27,6 +27,7 @@ namespace App.FileSystem
         {
             Assert.Equal(NativeErrorCode.InvalidArgument, (NativeErrorCode)unchecked((int)0x80070057));
             Assert.Equal(NativeErrorCode.Cancelled, (NativeErrorCode)1223);
+            Assert.Equal(NativeErrorCode.Failure, (NativeErrorCode)(-2147467259));
             foreach (NativeErrorCode code in new[] { NativeErrorCode.PartialSuccess, NativeErrorCode.Cancelled })
             {
                 Assert.True(code > 0);
